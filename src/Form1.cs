@@ -66,9 +66,9 @@ namespace chexianCounter
         /// <summary>
         /// 读取数字输入框：全角转半角后须为不小于0的数字，否则在窗口中提示并返回false
         /// </summary>
-        private bool ReadNumber(TextBox txt, string name, out decimal value)
+        private bool ReadNumber(Control box, string name, out decimal value)
         {
-            string text = Utils.ToDBC(txt.Text);
+            string text = Utils.ToDBC(box.Text);
             value = 0;
             if (!Utils.IsDouble(text))
             {
@@ -89,13 +89,15 @@ namespace chexianCounter
             lvResult.Items.Clear();
             lblMessage.Text = "";
 
-            decimal carPrice, tax, baseDestroy, baseThird, baseDriver, baseFare, baseLose, selfBurn;
+            decimal carPrice, tax, baseDestroy, baseThird, baseDriver, baseFare, fareCount, baseLose, selfBurn;
             if (!ReadNumber(txtCarPrice, "新车购置价", out carPrice)
                 || !ReadNumber(txtVehicleAndVesselTax, "车船税", out tax)
                 || !ReadNumber(txtBaseDestroy, "车损险", out baseDestroy)
                 || !ReadNumber(txtBaseThird, "第三者责任险", out baseThird)
                 || !ReadNumber(txtBaseDriver, "司机座位险", out baseDriver)
                 || !ReadNumber(txtBaseFare, "乘客座位险", out baseFare)
+                // Mono下数字框首次键入的数不提交到Value，故与输入框一样读其文本
+                || !ReadNumber(nudBaseFareCount, "乘客座位数", out fareCount)
                 || !ReadNumber(txtBaseLose, "盗抢险", out baseLose)
                 || !ReadNumber(txtAppendSelfBurn, "自燃损失险", out selfBurn))
             {
@@ -123,7 +125,7 @@ namespace chexianCounter
             info.BaseThird = baseThird;
             info.BaseDriver = baseDriver;
             info.BaseFare = baseFare;
-            info.BaseFareCount = (int)nudBaseFareCount.Value;
+            info.BaseFareCount = (int)fareCount;
             info.BaseLose = baseLose;
             info.AppendSelfBurn = selfBurn;
             // 1为交强险，其他为商业险

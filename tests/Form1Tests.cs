@@ -90,7 +90,8 @@ namespace chexianCounter.Tests
             SetText("txtBaseThird", "10");
             SetText("txtBaseDriver", "5");
             SetText("txtBaseFare", "2");
-            Get<NumericUpDown>("nudBaseFareCount").Value = 4;
+            // 如同键盘输入：只改文本，不改Value
+            Get<NumericUpDown>("nudBaseFareCount").Text = "4";
             SetText("txtBaseLose", "20");
             SetText("txtAppendSelfBurn", "15");
             string[] checks = { "chkJqx", "chkExtraDestroy", "chkExtraThird", "chkExtraOnCar", "chkExtraLose", "chkExtraWeiXiu" };
