@@ -12,7 +12,8 @@ namespace chexianCounter
         /// <summary>
         /// These fields hold the last computed premium for each cover. Each method returns the
         /// field, so the field's current value is returned whenever the cover is not selected or no
-        /// table row matches; on a new instance that value is 0.
+        /// table row matches; on a new instance, or once otinfo is given another quote, that value
+        /// is 0.
         /// </summary>
         private double db_jqx = 0;//交强险
         private double db_base_destroy = 0;//基本险-车损
@@ -31,7 +32,7 @@ namespace chexianCounter
         {
             // The quote is kept so that every premium method reads its vehicle type, kind, cover
             // amounts and option flags from this one object; the setter on otinfo can swap it
-            // later, but UseYearMonth is computed only here.
+            // later, and then computes UseYearMonth again for the new quote.
             m_otinfo = info;
             int[] cc;
             //车辆使用时间
@@ -41,7 +42,13 @@ namespace chexianCounter
 
         public OfferTempInfo otinfo
         {
-            set { m_otinfo = value; }
+            set
+            {
+                m_otinfo = value;
+                //车辆使用时间，并清空上一张报价单的保费
+                UseYearMonth = Convert.ToDouble(GetDateTimeDiff.toResult(value.CarRegistDate, value.CarStartSafeDate, diffResultFormat.mm)[0]);
+                db_jqx = db_base_destroy = db_base_third = db_base_lose = db_append_glassbreak = db_append_selfburn = 0;
+            }
             get { return m_otinfo; }
         }
 

@@ -97,7 +97,9 @@ namespace chexianCounter
             else if (drf == diffResultFormat.yy)
             {
                 int[] result = new int[1];
-                result[0] = m_y;
+                // Whole years from the whole months, as in the month mode: 2020-12-20 to
+                // 2021-01-05 gives 0, and 2019-05-20 to 2021-03-10 gives 21 / 12 = 1.
+                result[0] = (m_m + m_y * 12) / 12;
                 return result;
             }
             else

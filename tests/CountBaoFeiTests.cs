@@ -60,6 +60,21 @@ namespace chexianCounter.Tests
             Assert.Equal(expected, new CountBaoFei(info).Append_SelfBurn());
         }
 
+        [Fact]
+        public void QuoteGivenThroughSetterGetsItsOwnAgeAndPremiums()
+        {
+            OfferTempInfo info = Info(72);
+            info.BaseDestroy = 10;
+            CountBaoFei count = new CountBaoFei();
+            count.otinfo = info;
+            Assert.Equal(2032, count.Base_Destory());
+            Assert.Equal(0.21, count.db_zhejiulv());
+
+            count.otinfo = Info(11);
+            Assert.Equal(0, count.Base_Destory());
+            Assert.Equal(0.1, count.db_zhejiulv());
+        }
+
         #endregion
 
         #region 费率表

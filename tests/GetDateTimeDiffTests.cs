@@ -23,7 +23,8 @@ namespace chexianCounter.Tests
         public void YearsMonthsDaysFormats()
         {
             Assert.Equal(new[] { 2, -3 }, GetDateTimeDiff.toResult(Regist, Start, diffResultFormat.yymm));
-            Assert.Equal(new[] { 2 }, GetDateTimeDiff.toResult(Regist, Start, diffResultFormat.yy));
+            Assert.Equal(new[] { 1 }, GetDateTimeDiff.toResult(Regist, Start, diffResultFormat.yy));
+            Assert.Equal(new[] { 0 }, GetDateTimeDiff.toResult(new DateTime(2020, 12, 20), new DateTime(2021, 1, 5), diffResultFormat.yy));
             Assert.Equal(new[] { 60 }, GetDateTimeDiff.toResult("2020-01-01", "2020-03-01", diffResultFormat.dd));
         }
 
