@@ -161,7 +161,7 @@ namespace chexianCounter
         /// 车辆损失险
         /// </summary>
         /// <returns></returns>
-        public double Base_Destory()
+        public double Base_Destroy()
         {
             // Vehicle damage is priced only for a positive insured amount. BaseDestroy is counted
             // in units of ten thousand, which is why it is multiplied by 10000 below.
@@ -902,9 +902,9 @@ namespace chexianCounter
             if (otinfo.ExtraWeiXiu == 1)
             {
                 // The repair clause is 10% of the vehicle damage premium when CarOrigin is 1, and
-                // 15% for any other origin. For example, 2089 × 0.1 = 208.9. Base_Destory is
+                // 15% for any other origin. For example, 2089 × 0.1 = 208.9. Base_Destroy is
                 // recomputed on each branch call.
-                ret3 = otinfo.CarOrigin == 1 ? Base_Destory()*0.1 : Base_Destory()*0.15;
+                ret3 = otinfo.CarOrigin == 1 ? Base_Destroy()*0.1 : Base_Destroy()*0.15;
             }
 
             return Convert.ToDouble(ret3.ToString("0.00"));
@@ -914,13 +914,13 @@ namespace chexianCounter
         /// 特约-车损险
         /// </summary>
         /// <returns></returns>
-        public double Extra_Destory()
+        public double Extra_Destroy()
         {
             double ret3 = 0;
             // The damage clause is a flat 15% of the vehicle damage premium. For example, 2089 ×
             // 0.15 = 313.35.
             if (otinfo.ExtraDestroy == 1)
-                ret3 = Base_Destory()*0.15;
+                ret3 = Base_Destroy()*0.15;
             return Convert.ToDouble(ret3.ToString("0.00"));
         }
 
@@ -993,7 +993,7 @@ namespace chexianCounter
         {
             // The basic total sums the double results before converting, so any binary rounding in
             // the sum happens before the move to decimal.
-            return Convert.ToDecimal(Base_Destory()+Base_Third()+Base_Driver_Fare()+Base_Lose());
+            return Convert.ToDecimal(Base_Destroy()+Base_Third()+Base_Driver_Fare()+Base_Lose());
         }
         /// <summary>
         /// 总额-附加
@@ -1014,7 +1014,7 @@ namespace chexianCounter
         {
             // The special total covers the damage, theft, on-board and third-party clauses. Each
             // one recomputes its underlying basic premium.
-            return Convert.ToDecimal(Extra_Destory()+Extra_Lose()+Extra_OnCar()+Extra_Third());
+            return Convert.ToDecimal(Extra_Destroy()+Extra_Lose()+Extra_OnCar()+Extra_Third());
         }
 
         /// <summary>
@@ -1032,7 +1032,7 @@ namespace chexianCounter
         /// 总额
         /// </summary>
         /// <returns></returns>
-        public decimal ZoneE()
+        public decimal ZongE()
         {
             // The grand total adds the statutory part to the commercial part. It calls every
             // premium method again, so each call repeats the whole calculation.

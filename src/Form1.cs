@@ -134,7 +134,7 @@ namespace chexianCounter
 
             // 每次计算新建实例：其字段保留上次的保费，车龄只在构造时计算
             CountBaoFei count = new CountBaoFei(info);
-            info.TotalPrice = count.ZoneE();
+            info.TotalPrice = count.ZongE();
 
             AddRow("保险公司", GetGongsiName.getName(info.BaoXianGongSi));
             AddRow("交强险浮动率", info.JqxRatio);
@@ -142,7 +142,7 @@ namespace chexianCounter
             AddRow("车船税", count.VehicleAndVesselTax());
             AddRow("法定合计", count.ZongE_Fading());
             AddRow("折旧率", count.db_zhejiulv());
-            AddRow("车损险", count.Base_Destory());
+            AddRow("车损险", count.Base_Destroy());
             AddRow("第三者责任险", count.Base_Third());
             AddRow("司机座位险", count.Base_Driver());
             AddRow("乘客座位险", count.Base_Fare());
@@ -152,7 +152,7 @@ namespace chexianCounter
             AddRow("自燃损失险", count.Append_SelfBurn());
             AddRow("车损维修特约", count.Extra_WeiXiu());
             AddRow("附加险合计", count.ZongE_Fujia());
-            AddRow("车损特约", count.Extra_Destory());
+            AddRow("车损特约", count.Extra_Destroy());
             AddRow("三者特约", count.Extra_Third());
             AddRow("车上人员特约", count.Extra_OnCar());
             AddRow("盗抢特约", count.Extra_Lose());

@@ -43,7 +43,7 @@ namespace chexianCounter.Tests
         {
             OfferTempInfo info = Info(months, carProperty, carKind);
             info.BaseDestroy = 10;
-            Assert.Equal(expected, new CountBaoFei(info).Base_Destory());
+            Assert.Equal(expected, new CountBaoFei(info).Base_Destroy());
         }
 
         [Theory]
@@ -67,11 +67,11 @@ namespace chexianCounter.Tests
             info.BaseDestroy = 10;
             CountBaoFei count = new CountBaoFei();
             count.otinfo = info;
-            Assert.Equal(2032, count.Base_Destory());
+            Assert.Equal(2032, count.Base_Destroy());
             Assert.Equal(0.21, count.db_zhejiulv());
 
             count.otinfo = Info(11);
-            Assert.Equal(0, count.Base_Destory());
+            Assert.Equal(0, count.Base_Destroy());
             Assert.Equal(0.1, count.db_zhejiulv());
         }
 
