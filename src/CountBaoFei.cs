@@ -167,7 +167,7 @@ namespace chexianCounter
             // in units of ten thousand, which is why it is multiplied by 10000 below.
             if (otinfo.BaseDestroy > 0)
             {
-                double jichujin = 0, ratioo = 0;
+                double jichujin = 0, ratio = 0;
 
                 // There are four age bands: under 12 months, 12 to under 24, 24 to under 72, and
                 // 72 or more. Lower bounds are inclusive, so exactly 24 months falls in the third
@@ -180,32 +180,32 @@ namespace chexianCounter
                     if (otinfo.CarProperty.ToString() == "1" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 619;
-                        ratioo = 0.0147;
+                        ratio = 0.0147;
                     }
                     else if (otinfo.CarProperty.ToString() == "1" && otinfo.CarKind.ToString() == "2")
                     {
                         jichujin = 743;
-                        ratioo = 0.0147;
+                        ratio = 0.0147;
                     }
                     else if (otinfo.CarProperty.ToString() == "2" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 324;
-                        ratioo = 0.0108;
+                        ratio = 0.0108;
                     }
                     else if (otinfo.CarProperty.ToString() == "2" && otinfo.CarKind.ToString() == "2")
                     {
                         jichujin = 389;
-                        ratioo = 0.0102;
+                        ratio = 0.0102;
                     }
                     else if (otinfo.CarProperty.ToString() == "3" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 419;
-                        ratioo = 0.0139;
+                        ratio = 0.0139;
                     }
                     else
                     {
                         jichujin = 502;
-                        ratioo = 0.0132;
+                        ratio = 0.0132;
                     }
                 }
                 else if (UseYearMonth >= 12 && UseYearMonth < 24)
@@ -213,32 +213,32 @@ namespace chexianCounter
                     if (otinfo.CarProperty.ToString() == "1" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 590;
-                        ratioo = 0.014;
+                        ratio = 0.014;
                     }
                     else if (otinfo.CarProperty.ToString() == "1" && otinfo.CarKind.ToString() == "2")
                     {
                         jichujin = 708;
-                        ratioo = 0.014;
+                        ratio = 0.014;
                     }
                     else if (otinfo.CarProperty.ToString() == "2" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 309;
-                        ratioo = 0.0103;
+                        ratio = 0.0103;
                     }
                     else if (otinfo.CarProperty.ToString() == "2" && otinfo.CarKind.ToString() == "2")
                     {
                         jichujin = 371;
-                        ratioo = 0.0097;
+                        ratio = 0.0097;
                     }
                     else if (otinfo.CarProperty.ToString() == "3" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 399;
-                        ratioo = 0.0132;
+                        ratio = 0.0132;
                     }
                     else
                     {
                         jichujin = 479;
-                        ratioo = 0.0125;
+                        ratio = 0.0125;
                     }
                 }
                 else if (UseYearMonth >= 24 && UseYearMonth < 72)
@@ -246,32 +246,32 @@ namespace chexianCounter
                     if (otinfo.CarProperty.ToString() == "1" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 584;
-                        ratioo = 0.0139;
+                        ratio = 0.0139;
                     }
                     else if (otinfo.CarProperty.ToString() == "1" && otinfo.CarKind.ToString() == "2")
                     {
                         jichujin = 701;
-                        ratioo = 0.0139;
+                        ratio = 0.0139;
                     }
                     else if (otinfo.CarProperty.ToString() == "2" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 306;
-                        ratioo = 0.0101;
+                        ratio = 0.0101;
                     }
                     else if (otinfo.CarProperty.ToString() == "2" && otinfo.CarKind.ToString() == "2")
                     {
                         jichujin = 367;
-                        ratioo = 0.0096;
+                        ratio = 0.0096;
                     }
                     else if (otinfo.CarProperty.ToString() == "3" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 395;
-                        ratioo = 0.0131;
+                        ratio = 0.0131;
                     }
                     else
                     {
                         jichujin = 474;
-                        ratioo = 0.0124;
+                        ratio = 0.0124;
                     }
                 }
                 else
@@ -279,38 +279,38 @@ namespace chexianCounter
                     if (otinfo.CarProperty.ToString() == "1" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 602;
-                        ratioo = 0.0143;
+                        ratio = 0.0143;
                     }
                     else if (otinfo.CarProperty.ToString() == "1" && otinfo.CarKind.ToString() == "2")
                     {
                         jichujin = 722;
-                        ratioo = 0.0143;
+                        ratio = 0.0143;
                     }
                     else if (otinfo.CarProperty.ToString() == "2" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 315;
-                        ratioo = 0.0105;
+                        ratio = 0.0105;
                     }
                     else if (otinfo.CarProperty.ToString() == "2" && otinfo.CarKind.ToString() == "2")
                     {
                         jichujin = 378;
-                        ratioo = 0.0099;
+                        ratio = 0.0099;
                     }
                     else if (otinfo.CarProperty.ToString() == "3" && otinfo.CarKind.ToString() == "1")
                     {
                         jichujin = 407;
-                        ratioo = 0.0135;
+                        ratio = 0.0135;
                     }
                     else
                     {
                         jichujin = 488;
-                        ratioo = 0.0128;
+                        ratio = 0.0128;
                     }
                 }
                 // The premium is the insured amount × rate × 10000 + fixed base. For example, 10 ×
                 // 0.0147 × 10000 + 619 = 1470 + 619 = 2089 for a type 1/1 vehicle under a year
                 // old.
-                db_base_destroy = Convert.ToDouble(otinfo.BaseDestroy) * ratioo * 10000 + jichujin; ;
+                db_base_destroy = Convert.ToDouble(otinfo.BaseDestroy) * ratio * 10000 + jichujin; ;
 
             }
 
@@ -560,12 +560,12 @@ namespace chexianCounter
         /// <returns></returns>
         public double Base_Driver()
         {
-            double ret1 = 0;
+            double result = 0;
             // The driver premium is the cover amount × rate × 10000 for one seat. For example, 5 ×
             // 0.0042 × 10000 = 210.
             if (otinfo.BaseDriver > 0)
             {
-                double ratioo = 0;
+                double ratio = 0;
                 // Only CarProperty 1 to 3 with CarKind 1 or 2 set a rate. Any other pair keeps the
                 // rate at 0 and yields a zero premium.
                 if (otinfo.CarProperty.ToString() == "1")
@@ -573,10 +573,10 @@ namespace chexianCounter
                     switch (otinfo.CarKind.ToString())
                     {
                         case "1":
-                            ratioo = 0.0042;
+                            ratio = 0.0042;
                             break;
                         case "2":
-                            ratioo = 0.0040;
+                            ratio = 0.0040;
                             break;
                     }
                 }
@@ -585,10 +585,10 @@ namespace chexianCounter
                     switch (otinfo.CarKind.ToString())
                     {
                         case "1":
-                            ratioo = 0.0041;
+                            ratio = 0.0041;
                             break;
                         case "2":
-                            ratioo = 0.0038;
+                            ratio = 0.0038;
                             break;
                     }
                 }
@@ -597,19 +597,19 @@ namespace chexianCounter
                     switch (otinfo.CarKind.ToString())
                     {
                         case "1":
-                            ratioo = 0.0042;
+                            ratio = 0.0042;
                             break;
                         case "2":
-                            ratioo = 0.0039;
+                            ratio = 0.0039;
                             break;
                     }
                 }
                 // The leading 1 is the single driver seat, in contrast to the seat count used in
                 // Base_Fare.
-                ret1 = 1 * ratioo * Convert.ToDouble(otinfo.BaseDriver)*10000;
+                result = 1 * ratio * Convert.ToDouble(otinfo.BaseDriver)*10000;
             }
 
-            return Convert.ToDouble(ret1.ToString("0.00"));
+            return Convert.ToDouble(result.ToString("0.00"));
         }
 
         /// <summary>
@@ -618,21 +618,21 @@ namespace chexianCounter
         /// <returns></returns>
         public double Base_Fare()
         {
-            double ret2 = 0;
+            double result = 0;
             // The passenger premium is skipped when the seat count is zero or less, whatever
             // per-seat amount is entered.
             if (otinfo.BaseFareCount > 0)
             {
-                double ratioo = 0;
+                double ratio = 0;
                 if (otinfo.CarProperty.ToString() == "1")
                 {
                     switch (otinfo.CarKind.ToString())
                     {
                         case "1":
-                            ratioo = 0.0027;
+                            ratio = 0.0027;
                             break;
                         case "2":
-                            ratioo = 0.0026;
+                            ratio = 0.0026;
                             break;
                     }
                 }
@@ -641,10 +641,10 @@ namespace chexianCounter
                     switch (otinfo.CarKind.ToString())
                     {
                         case "1":
-                            ratioo = 0.0025;
+                            ratio = 0.0025;
                             break;
                         case "2":
-                            ratioo = 0.0023;
+                            ratio = 0.0023;
                             break;
                     }
                 }
@@ -653,20 +653,20 @@ namespace chexianCounter
                     switch (otinfo.CarKind.ToString())
                     {
                         case "1":
-                            ratioo = 0.0026;
+                            ratio = 0.0026;
                             break;
                         case "2":
-                            ratioo = 0.0023;
+                            ratio = 0.0023;
                             break;
                     }
                 }
 
                 // The premium is seats × rate × per-seat amount × 10000. For example, 4 × 0.0027 ×
                 // 2 × 10000 = 216.
-                ret2 = Convert.ToDouble(otinfo.BaseFareCount) * ratioo * Convert.ToDouble(otinfo.BaseFare) * 10000;
+                result = Convert.ToDouble(otinfo.BaseFareCount) * ratio * Convert.ToDouble(otinfo.BaseFare) * 10000;
             }
 
-            return Convert.ToDouble(ret2.ToString("0.00"));
+            return Convert.ToDouble(result.ToString("0.00"));
         }
 
         /// <summary>
@@ -685,7 +685,7 @@ namespace chexianCounter
             // 10000 × 0.0041 + 120 = 820 + 120 = 940 for a type 1/1 vehicle.
             if (otinfo.BaseLose > 0)
             {
-                double jichujin = 0, ratioo = 0;
+                double jichujin = 0, ratio = 0;
                 // An unlisted property/kind pair leaves both the base and the rate at 0. The
                 // stored premium then becomes 0 for a positive amount.
                 if (otinfo.CarProperty.ToString() == "1")
@@ -694,11 +694,11 @@ namespace chexianCounter
                     {
                         case "1":
                             jichujin = 120;
-                            ratioo = 0.0041;
+                            ratio = 0.0041;
                             break;
                         case "2":
                             jichujin = 140;
-                            ratioo = 0.0045;
+                            ratio = 0.0045;
                             break;
                     }
                 }
@@ -708,11 +708,11 @@ namespace chexianCounter
                     {
                         case "1":
                             jichujin = 110;
-                            ratioo = 0.0036;
+                            ratio = 0.0036;
                             break;
                         case "2":
                             jichujin = 120;
-                            ratioo = 0.0043;
+                            ratio = 0.0043;
                             break;
                     }
                 }
@@ -722,15 +722,15 @@ namespace chexianCounter
                     {
                         case "1":
                             jichujin = 120;
-                            ratioo = 0.0039;
+                            ratio = 0.0039;
                             break;
                         case "2":
                             jichujin = 130;
-                            ratioo = 0.0049;
+                            ratio = 0.0049;
                             break;
                     }
                 }
-                db_base_lose = Convert.ToDouble(otinfo.BaseLose) * 10000 * ratioo + jichujin;
+                db_base_lose = Convert.ToDouble(otinfo.BaseLose) * 10000 * ratio + jichujin;
             }
 
             return Convert.ToDouble(db_base_lose.ToString("0.00"));
@@ -748,7 +748,7 @@ namespace chexianCounter
             // positive value keeps the rate at 0 and gives a zero premium.
             if (otinfo.AppendGlassBreakSel > 0)
             {
-                double ratioo = 0;
+                double ratio = 0;
 
                 // The rates depend only on CarProperty and the glass origin. The CarKind cases
                 // repeat the same values, so CarKind matters only in that it must be 1 or 2 for
@@ -761,11 +761,11 @@ namespace chexianCounter
                             {
                                 if (otinfo.AppendGlassBreakSel.ToString() == "1")//国产
                                 {
-                                    ratioo = 0.0032;
+                                    ratio = 0.0032;
                                 }
                                 if (otinfo.AppendGlassBreakSel.ToString() == "2")//进口
                                 {
-                                    ratioo = 0.0019;
+                                    ratio = 0.0019;
                                 }
                             }
                             break;
@@ -773,11 +773,11 @@ namespace chexianCounter
                             {
                                 if (otinfo.AppendGlassBreakSel.ToString() == "1")//国产
                                 {
-                                    ratioo = 0.0032;
+                                    ratio = 0.0032;
                                 }
                                 if (otinfo.AppendGlassBreakSel.ToString() == "2")//进口
                                 {
-                                    ratioo = 0.0019;
+                                    ratio = 0.0019;
                                 }
                             }
                             break;
@@ -791,11 +791,11 @@ namespace chexianCounter
                             {
                                 if (otinfo.AppendGlassBreakSel.ToString() == "1")//国产
                                 {
-                                    ratioo = 0.0024;
+                                    ratio = 0.0024;
                                 }
                                 if (otinfo.AppendGlassBreakSel.ToString() == "2")//进口
                                 {
-                                    ratioo = 0.0013;
+                                    ratio = 0.0013;
                                 }
                             }
                             break;
@@ -803,11 +803,11 @@ namespace chexianCounter
                             {
                                 if (otinfo.AppendGlassBreakSel.ToString() == "1")//国产
                                 {
-                                    ratioo = 0.0024;
+                                    ratio = 0.0024;
                                 }
                                 if (otinfo.AppendGlassBreakSel.ToString() == "2")//进口
                                 {
-                                    ratioo = 0.0013;
+                                    ratio = 0.0013;
                                 }
                             }
                             break;
@@ -821,11 +821,11 @@ namespace chexianCounter
                             {
                                 if (otinfo.AppendGlassBreakSel.ToString() == "1")//国产
                                 {
-                                    ratioo = 0.0024;
+                                    ratio = 0.0024;
                                 }
                                 if (otinfo.AppendGlassBreakSel.ToString() == "2")//进口
                                 {
-                                    ratioo = 0.0013;
+                                    ratio = 0.0013;
                                 }
                             }
                             break;
@@ -833,11 +833,11 @@ namespace chexianCounter
                             {
                                 if (otinfo.AppendGlassBreakSel.ToString() == "1")//国产
                                 {
-                                    ratioo = 0.0024;
+                                    ratio = 0.0024;
                                 }
                                 if (otinfo.AppendGlassBreakSel.ToString() == "2")//进口
                                 {
-                                    ratioo = 0.0013;
+                                    ratio = 0.0013;
                                 }
                             }
                             break;
@@ -846,7 +846,7 @@ namespace chexianCounter
 
                 // Glass cover is priced on the vehicle damage amount, not on a separate sum. For
                 // example, 10 × 0.0032 × 10000 = 320.
-                db_append_glassbreak = Convert.ToDouble(otinfo.BaseDestroy) * ratioo * 10000;
+                db_append_glassbreak = Convert.ToDouble(otinfo.BaseDestroy) * ratio * 10000;
 
             }
 
@@ -864,29 +864,29 @@ namespace chexianCounter
             if (otinfo.CarProperty.ToString() == "1"
                 && otinfo.AppendSelfBurn > 0)
             {
-                double ratioo = 0;
+                double ratio = 0;
 
                 // The age bands are under 24, 24 to under 48, 48 to under 72, and 72 months or
                 // more. The rate rises from 0.0012 to 0.005.
                 if (UseYearMonth < 24)
                 {
-                    ratioo = 0.0012;
+                    ratio = 0.0012;
                 }
                 else if (UseYearMonth >= 24 && UseYearMonth < 48)
                 {
-                    ratioo = 0.0020;
+                    ratio = 0.0020;
                 }
                 else if (UseYearMonth >= 48 && UseYearMonth < 72)
                 {
-                    ratioo = 0.0030;
+                    ratio = 0.0030;
                 }
                 else
                 {
-                    ratioo = 0.0050;
+                    ratio = 0.0050;
                 }
                 // This cover is priced on CarPrice rather than an insured amount. For example, 15
                 // × 0.002 × 10000 = 300.
-                db_append_selfburn = Convert.ToDouble(otinfo.CarPrice) * ratioo * 10000;
+                db_append_selfburn = Convert.ToDouble(otinfo.CarPrice) * ratio * 10000;
             }
 
             return Convert.ToDouble(db_append_selfburn.ToString("0.00"));
@@ -898,16 +898,16 @@ namespace chexianCounter
         /// <returns></returns>
         public double Extra_WeiXiu()
         {
-            double ret3 = 0;
+            double result = 0;
             if (otinfo.ExtraWeiXiu == 1)
             {
                 // The repair clause is 10% of the vehicle damage premium when CarOrigin is 1, and
                 // 15% for any other origin. For example, 2089 × 0.1 = 208.9. Base_Destroy is
                 // recomputed on each branch call.
-                ret3 = otinfo.CarOrigin == 1 ? Base_Destroy()*0.1 : Base_Destroy()*0.15;
+                result = otinfo.CarOrigin == 1 ? Base_Destroy()*0.1 : Base_Destroy()*0.15;
             }
 
-            return Convert.ToDouble(ret3.ToString("0.00"));
+            return Convert.ToDouble(result.ToString("0.00"));
         }
 
         /// <summary>
@@ -916,12 +916,12 @@ namespace chexianCounter
         /// <returns></returns>
         public double Extra_Destroy()
         {
-            double ret3 = 0;
+            double result = 0;
             // The damage clause is a flat 15% of the vehicle damage premium. For example, 2089 ×
             // 0.15 = 313.35.
             if (otinfo.ExtraDestroy == 1)
-                ret3 = Base_Destroy()*0.15;
-            return Convert.ToDouble(ret3.ToString("0.00"));
+                result = Base_Destroy()*0.15;
+            return Convert.ToDouble(result.ToString("0.00"));
         }
 
         /// <summary>
@@ -930,12 +930,12 @@ namespace chexianCounter
         /// <returns></returns>
         public double Extra_Third()
         {
-            double ret3 = 0;
+            double result = 0;
             // The third-party clause is 15% of the table price. For example, 1166 × 0.15 = 174.9.
             if (otinfo.ExtraThird == 1)
-                ret3 = Base_Third() * 0.15;
+                result = Base_Third() * 0.15;
 
-            return Convert.ToDouble(ret3.ToString("0.00"));
+            return Convert.ToDouble(result.ToString("0.00"));
         }
 
         /// <summary>
@@ -944,13 +944,13 @@ namespace chexianCounter
         /// <returns></returns>
         public double Extra_OnCar()
         {
-            double ret3 = 0;
+            double result = 0;
             // The on-board clause is 15% of the combined driver and passenger premium. For
             // example, (210 + 216) × 0.15 = 63.9.
             if (otinfo.ExtraOnCar == 1)
-                ret3 = Base_Driver_Fare()*0.15;
+                result = Base_Driver_Fare()*0.15;
 
-            return Convert.ToDouble(ret3.ToString("0.00"));
+            return Convert.ToDouble(result.ToString("0.00"));
         }
 
         /// <summary>
@@ -959,15 +959,15 @@ namespace chexianCounter
         /// <returns></returns>
         public double Extra_Lose()
         {
-            double ret3 = 0;
+            double result = 0;
             if (otinfo.ExtraLose == 1)
             {
                 // The theft clause is 20%, the only special clause above 15%. For example, 940 ×
                 // 0.2 = 188.
-                ret3 = Base_Lose()*0.2;
+                result = Base_Lose()*0.2;
             }
 
-            return Convert.ToDouble(ret3.ToString("0.00"));
+            return Convert.ToDouble(result.ToString("0.00"));
         }
 
         #endregion
