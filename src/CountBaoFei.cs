@@ -34,10 +34,8 @@ namespace chexianCounter
             // amounts and option flags from this one object; the setter on otinfo can swap it
             // later, and then computes UseYearMonth again for the new quote.
             m_otinfo = info;
-            int[] cc;
             //车辆使用时间
-            cc = GetDateTimeDiff.toResult(m_otinfo.CarRegistDate, m_otinfo.CarStartSafeDate, diffResultFormat.mm);
-            UseYearMonth = Convert.ToDouble(cc[0]);
+            UseYearMonth = GetDateTimeDiff.toResult(m_otinfo.CarRegistDate, m_otinfo.CarStartSafeDate, diffResultFormat.mm)[0];
         }
 
         public OfferTempInfo otinfo
@@ -46,7 +44,7 @@ namespace chexianCounter
             {
                 m_otinfo = value;
                 //车辆使用时间，并清空上一张报价单的保费
-                UseYearMonth = Convert.ToDouble(GetDateTimeDiff.toResult(value.CarRegistDate, value.CarStartSafeDate, diffResultFormat.mm)[0]);
+                UseYearMonth = GetDateTimeDiff.toResult(value.CarRegistDate, value.CarStartSafeDate, diffResultFormat.mm)[0];
                 db_jqx = db_base_destroy = db_base_third = db_base_lose = db_append_glassbreak = db_append_selfburn = 0;
             }
             get { return m_otinfo; }
@@ -310,7 +308,7 @@ namespace chexianCounter
                 // The premium is the insured amount × rate × 10000 + fixed base. For example, 10 ×
                 // 0.0147 × 10000 + 619 = 1470 + 619 = 2089 for a type 1/1 vehicle under a year
                 // old.
-                db_base_destroy = Convert.ToDouble(otinfo.BaseDestroy) * ratio * 10000 + jichujin; ;
+                db_base_destroy = Convert.ToDouble(otinfo.BaseDestroy) * ratio * 10000 + jichujin;
 
             }
 
@@ -663,7 +661,7 @@ namespace chexianCounter
 
                 // The premium is seats × rate × per-seat amount × 10000. For example, 4 × 0.0027 ×
                 // 2 × 10000 = 216.
-                result = Convert.ToDouble(otinfo.BaseFareCount) * ratio * Convert.ToDouble(otinfo.BaseFare) * 10000;
+                result = otinfo.BaseFareCount * ratio * Convert.ToDouble(otinfo.BaseFare) * 10000;
             }
 
             return Convert.ToDouble(result.ToString("0.00"));
@@ -982,7 +980,7 @@ namespace chexianCounter
         {
             // The statutory total is the rounded compulsory premium plus the vessel tax, both kept
             // in decimal.
-            return Convert.ToDecimal(Jqx()) + VehicleAndVesselTax();
+            return Jqx() + VehicleAndVesselTax();
         }
 
         /// <summary>
@@ -1025,7 +1023,7 @@ namespace chexianCounter
         {
             // The commercial total is additional + basic + special. Every base premium is computed
             // again on each call, with no caching.
-            return Convert.ToDecimal(ZongE_Fujia()+ZongE_Jiben()+ZongE_Teyue());
+            return ZongE_Fujia()+ZongE_Jiben()+ZongE_Teyue();
         }
 
         /// <summary>
@@ -1036,7 +1034,7 @@ namespace chexianCounter
         {
             // The grand total adds the statutory part to the commercial part. It calls every
             // premium method again, so each call repeats the whole calculation.
-            return Convert.ToDecimal(ZongE_Shangye()+ZongE_Fading());
+            return ZongE_Shangye()+ZongE_Fading();
         }
         #endregion
 

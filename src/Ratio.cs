@@ -417,7 +417,7 @@ namespace chexianCounter
 
             #region  转换成4位小数的结果 
             //保留小数点
-            return System.Convert.ToDecimal(CountRatio.ToString("0.0000"));
+            return Convert.ToDecimal(CountRatio.ToString("0.0000"));
             #endregion
         }
     }
