@@ -69,15 +69,13 @@ namespace chexianCounter
         /// </summary>
         public static int[] toResult(DateTime d1, DateTime d2,diffResultFormat drf)
         {
-            int m_y = 0;
-            int m_m = 0;
-            m_y = d2.Year - d1.Year;
-            m_m = d2.Month - d1.Month;
+            int years = d2.Year - d1.Year;
+            int months = d2.Month - d1.Month;
             // A month only counts once its day is reached: 2020-01-31 to 2020-03-15 gives 2 months
             // minus 1, so 1.
             if (d2.Day < d1.Day)
             {
-                m_m--;
+                months--;
             }
             if (drf == diffResultFormat.dd)
             {
@@ -91,7 +89,7 @@ namespace chexianCounter
                 int[] result = new int[1];
                 // Whole months: 2019-05-20 to 2021-03-10 gives years 2, months -2 then -3, so 24 -
                 // 3 = 21.
-                result[0] = m_m + m_y * 12;
+                result[0] = months + years * 12;
                 return result;
             }
             else if (drf == diffResultFormat.yy)
@@ -99,7 +97,7 @@ namespace chexianCounter
                 int[] result = new int[1];
                 // Whole years from the whole months, as in the month mode: 2020-12-20 to
                 // 2021-01-05 gives 0, and 2019-05-20 to 2021-03-10 gives 21 / 12 = 1.
-                result[0] = (m_m + m_y * 12) / 12;
+                result[0] = (months + years * 12) / 12;
                 return result;
             }
             else
@@ -107,8 +105,8 @@ namespace chexianCounter
                 // Months are not normalised against years, so the second element can be negative:
                 // 2019-05-20 to 2021-03-10 gives {2, -3}.
                 int[] result = new int[2];
-                result[0] = m_y;
-                result[1] = m_m;
+                result[0] = years;
+                result[1] = months;
                 return result;
             }
         }
