@@ -132,7 +132,7 @@ namespace chexianCounter
             info.JqxRatio = Ratio.Ratio_All(info.BaoXianGongSi, info.UsedDanger, 1);
             info.Discount = Ratio.Ratio_All(info.BaoXianGongSi, info.UsedDanger, 2);
 
-            // 每次计算新建实例：其字段保留上次的保费，车龄只在构造时计算
+            // 每次计算新建实例：其字段保留上次的保费
             CountBaoFei count = new CountBaoFei(info);
             info.TotalPrice = count.ZongE();
 
