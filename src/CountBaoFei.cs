@@ -31,11 +31,9 @@ namespace chexianCounter
         public CountBaoFei(OfferTempInfo info)
         {
             // The quote is kept so that every premium method reads its vehicle type, kind, cover
-            // amounts and option flags from this one object; the setter on otinfo can swap it
-            // later, and then computes UseYearMonth again for the new quote.
-            m_otinfo = info;
-            //车辆使用时间
-            UseYearMonth = GetDateTimeDiff.toResult(m_otinfo.CarRegistDate, m_otinfo.CarStartSafeDate, diffResultFormat.mm)[0];
+            // amounts and option flags from this one object. It goes through the setter on otinfo,
+            // which computes UseYearMonth, as it does again when the quote is swapped later.
+            otinfo = info;
         }
 
         public OfferTempInfo otinfo
